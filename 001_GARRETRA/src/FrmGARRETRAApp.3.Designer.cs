@@ -3,13 +3,9 @@ using System.Management;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Alerter;
 using DevExpress.Utils;
 using DevExpress.XtraBars.Ribbon;
-using Valvilia.Utils.Message;
-using Valvilia.Utils.Serial;
 using System.Drawing;
-using DevExpress.XtraGrid.Columns;
 using JCS;
 namespace GARRETRA
 {

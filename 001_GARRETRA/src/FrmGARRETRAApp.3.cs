@@ -1,4 +1,3 @@
-using DevExpress.XtraBars.Docking;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

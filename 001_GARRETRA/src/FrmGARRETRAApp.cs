@@ -20,7 +20,6 @@ namespace GARRETRA
         int DeviceOrderNumber;
         private bool connectResult = false;
 
-        private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraBars.Ribbon.RibbonControl rcMainRibbon;
         private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage1;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonGroupOperation;
