@@ -278,7 +278,7 @@ namespace GARRETRA.Communication
         {
             if (AccessLayer == 1)
             {
-                return ConnectSerial(1500);
+                return ConnectSerial(_readTimeout);
             }
             else
                 return ConnectTCP();
