@@ -261,6 +261,7 @@ namespace GARRETRA
                 _garretraConnection.Disconnect();
             }
 
+            connectResult = false;
             LoadDefaultGUI();
 
             HideWaitForm(1000);
@@ -501,7 +502,7 @@ namespace GARRETRA
                     _garretraConnection.Disconnect();
                 }
             }
-            catch (Exception ex) { HideWaitForm(1000); throw new Exception(Program.AppActiveLanguage.GetLocalizedString(ex.Message)); }
+            catch (Exception ex) { HideWaitForm(1000); throw new Exception(ex.Message); }
         }
 
         /// <summary>
