@@ -87,9 +87,11 @@ namespace DevExpress.XtraEditors
 
             _showing = true;
             _list.Items.Clear();
+            _list.DropDownWidth = Math.Max(Width, 1);
             foreach (object row in _rows)
             {
                 _list.Items.Add(DisplayOf(row));
+                _list.DropDownWidth = Math.Max(_list.DropDownWidth, TextRenderer.MeasureText(DisplayOf(row), Font).Width + 24);
             }
             _showing = false;
 
@@ -109,6 +111,7 @@ namespace DevExpress.XtraEditors
             {
                 _list.Text = Properties.NullText;
             }
+            _list.Select(0, 0);
             _showing = false;
         }
 

@@ -70,8 +70,14 @@ namespace DevExpress.XtraEditors
         }
     }
 
+    /// <summary>
+    /// Draws its caption itself: Mono leaves out a caption taller than the room inside the button's border (a
+    /// 9.75 pt caption on a 24 pixel button).
+    /// </summary>
     public class SimpleButton : Button
     {
+        private bool _paintingButton;
+
         public SimpleButton()
         {
             Appearance = new AppearanceObject(this);
@@ -80,6 +86,21 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; }
         public DefaultBoolean AllowHtmlDraw { get; set; }
         public ImageLocation ImageLocation { get; set; }
+
+        public override string Text
+        {
+            get { return _paintingButton ? "" : base.Text; }
+            set { base.Text = value; }
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            _paintingButton = true;
+            base.OnPaint(e);
+            _paintingButton = false;
+            TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText,
+                TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak);
+        }
     }
 
     /// <summary>

@@ -97,6 +97,15 @@ namespace DevExpress.XtraTab
             _headers.FlowDirection = vertical ? FlowDirection.TopDown : FlowDirection.LeftToRight;
             _headers.Dock = vertical ? (_headerLocation == TabHeaderLocation.Left ? DockStyle.Left : DockStyle.Right)
                 : (_headerLocation == TabHeaderLocation.Top ? DockStyle.Top : DockStyle.Bottom);
+            // Headers at the side take a fixed width and wrap their text, so that the pages keep their room.
+            foreach (Control header in _headers.Controls)
+            {
+                header.AutoSize = !vertical;
+                if (vertical)
+                {
+                    header.Size = new Size(90, 40);
+                }
+            }
         }
 
         private void ShowSelectedPage()
@@ -120,6 +129,7 @@ namespace DevExpress.XtraTab
             header.Click += (sender, e) => SelectedTabPage = page;
             page.TextChanged += (sender, e) => header.Text = page.Text;
             _headers.Controls.Add(header);
+            PlaceHeaders();
 
             if (_selectedPage == null)
             {
