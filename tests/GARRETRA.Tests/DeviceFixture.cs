@@ -7,6 +7,7 @@ using System.IO;
 using System.IO.Ports;
 using System.Net;
 using System.Net.Sockets;
+using System.Text.RegularExpressions;
 using System.Threading;
 using GARRETRA.Communication;
 using Xunit;
@@ -124,6 +125,20 @@ namespace GARRETRA.Tests
         /// <returns>The unconnected access layer</returns>
         public GARRETRAAccesLayer SerialConnection(string name)
         {
+            GARRETRAAccesLayer connection = new GARRETRAAccesLayer(StartSerialLine(name));
+            connection.AccessLayer = GARRETRAAccessLayerTypes.SerialPort;
+            connection.Protocol = 1;
+            connection.SetSerialPortConfiguration(SlaveId, 115200, Parity.None, 8, StopBits.One);
+            return connection;
+        }
+
+        /// <summary>
+        /// Starts a serial line to the stand-in, linked to a name in the temp folder
+        /// </summary>
+        /// <param name="name">Port name</param>
+        /// <returns>The port's path</returns>
+        public string StartSerialLine(string name)
+        {
             string script = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "serial-line.sh");
             _serialLines.Add(Start("bash", string.Format("\"{0}\" {1} {2}", script, name, RtuPort)));
             string path = Path.Combine(_folder, name);
@@ -132,11 +147,16 @@ namespace GARRETRA.Tests
                 Thread.Sleep(50);
             }
 
-            GARRETRAAccesLayer connection = new GARRETRAAccesLayer(path);
-            connection.AccessLayer = GARRETRAAccessLayerTypes.SerialPort;
-            connection.Protocol = 1;
-            connection.SetSerialPortConfiguration(SlaveId, 115200, Parity.None, 8, StopBits.One);
-            return connection;
+            return path;
+        }
+
+        /// <summary>
+        /// Serves another value for a key of the values file, until it is set back
+        /// </summary>
+        public void SetValue(string key, string value)
+        {
+            string file = Path.Combine(_folder, "device.values");
+            File.WriteAllText(file, Regex.Replace(File.ReadAllText(file), "(?m)^" + key + "=.*$", key + "=" + value));
         }
 
         /// <summary>
