@@ -1,5 +1,5 @@
 // Stand-in for the DevExpress splash and wait screens (DevExpress.XtraSplashScreen, DevExpress.XtraWaitForm):
-// DevExpress can't be had here. The forms show on the calling thread.
+// DevExpress can't be had here. The forms show on the calling thread, which lets them paint first.
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -60,7 +60,8 @@ namespace DevExpress.XtraSplashScreen
         {
             _form = (Form)Activator.CreateInstance(_formType);
             _form.Show();
-            _form.Refresh();
+            // Lets the form paint before the caller goes on with its work.
+            Application.DoEvents();
         }
 
         private void CloseForm()
