@@ -43,7 +43,6 @@ namespace DevExpress.XtraBars.Ribbon
     public class RibbonControl : Control, ISupportInitialize
     {
         private readonly FlowLayoutPanel _groups = new FlowLayoutPanel();
-        private bool _built;
 
         public RibbonControl()
         {
@@ -74,12 +73,6 @@ namespace DevExpress.XtraBars.Ribbon
 
         public void EndInit()
         {
-            if (_built)
-            {
-                return;
-            }
-            _built = true;
-
             foreach (RibbonPage page in Pages)
             {
                 foreach (RibbonPageGroup group in page.Groups)
@@ -87,12 +80,6 @@ namespace DevExpress.XtraBars.Ribbon
                     _groups.Controls.Add(CreateGroup(group));
                 }
             }
-        }
-
-        protected override void OnCreateControl()
-        {
-            EndInit();
-            base.OnCreateControl();
         }
 
         private static Control CreateGroup(RibbonPageGroup group)

@@ -19,14 +19,12 @@ namespace DevExpress.XtraBars
 
     public class ItemClickEventArgs : EventArgs
     {
-        public ItemClickEventArgs(BarItem item, object link)
+        public ItemClickEventArgs(BarItem item)
         {
             Item = item;
-            Link = link;
         }
 
         public BarItem Item { get; }
-        public object Link { get; }
     }
 
     public class BarItemAppearance
@@ -76,7 +74,7 @@ namespace DevExpress.XtraBars
 
         public void PerformClick()
         {
-            ItemClick?.Invoke(this, new ItemClickEventArgs(this, null));
+            ItemClick?.Invoke(this, new ItemClickEventArgs(this));
         }
 
         protected void OnChanged()
@@ -113,7 +111,7 @@ namespace DevExpress.XtraBars
                 }
                 _checked = value;
                 OnChanged();
-                CheckedChanged?.Invoke(this, new ItemClickEventArgs(this, null));
+                CheckedChanged?.Invoke(this, new ItemClickEventArgs(this));
             }
         }
 

@@ -64,14 +64,6 @@ namespace DevExpress.XtraEditors
                 int index = IndexOf(_editValue);
                 return index < 0 ? Properties.NullText : DisplayOf(_rows[index]);
             }
-            set
-            {
-                int index = _rows.FindIndex(row => DisplayOf(row) == value);
-                if (index >= 0)
-                {
-                    EditValue = ValueOf(_rows[index]);
-                }
-            }
         }
 
         private void LoadRows()

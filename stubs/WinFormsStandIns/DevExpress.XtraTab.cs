@@ -11,9 +11,7 @@ namespace DevExpress.XtraTab
     public enum TabHeaderLocation
     {
         Top,
-        Bottom,
-        Left,
-        Right
+        Left
     }
 
     public enum TabOrientation
@@ -93,10 +91,9 @@ namespace DevExpress.XtraTab
         private void PlaceHeaders()
         {
             _headers.Visible = _showTabHeader != DefaultBoolean.False;
-            bool vertical = _headerLocation == TabHeaderLocation.Left || _headerLocation == TabHeaderLocation.Right;
+            bool vertical = _headerLocation == TabHeaderLocation.Left;
             _headers.FlowDirection = vertical ? FlowDirection.TopDown : FlowDirection.LeftToRight;
-            _headers.Dock = vertical ? (_headerLocation == TabHeaderLocation.Left ? DockStyle.Left : DockStyle.Right)
-                : (_headerLocation == TabHeaderLocation.Top ? DockStyle.Top : DockStyle.Bottom);
+            _headers.Dock = vertical ? DockStyle.Left : DockStyle.Top;
             // Headers at the side take a fixed width and wrap their text, so that the pages keep their room.
             foreach (Control header in _headers.Controls)
             {

@@ -100,48 +100,23 @@ namespace GARRETRA.Stubs
                 switch (function)
                 {
                     case 0x03:
-                        if (pdu.Length != 5 || count < 1 || count > 125 || address + count > 65536)
-                        {
-                            return Failure(function, 3);
-                        }
-
                         return Read(address, count);
                     case 0x06:
-                        if (pdu.Length != 5)
-                        {
-                            return Failure(function, 3);
-                        }
-
                         // The echo of a single-register write is the request itself.
                         description = string.Format("function 0x06 address {0} count 1", address);
                         Write(address, 1, pdu, 3);
                         return pdu;
                     case 0x10:
-                        if (pdu.Length < 6 || count < 1 || pdu[5] != count * 2 || pdu.Length != 6 + pdu[5] || address + count > 65536)
-                        {
-                            return Failure(function, 3);
-                        }
-
                         Write(address, count, pdu, 6);
                         return new byte[5] { function, pdu[1], pdu[2], pdu[3], pdu[4] };
                     case 0x11:
                         description = "function 0x11 report slave id";
                         return ReportSlaveId();
                     default:
-                        return Failure(function, 1);
+                        // Exception reply: illegal function
+                        return new byte[2] { (byte)(function | 0x80), 1 };
                 }
             }
-        }
-
-        /// <summary>
-        /// Builds a Modbus exception reply
-        /// </summary>
-        /// <param name="function">Function code of the request</param>
-        /// <param name="code">Exception code (1 illegal function, 3 illegal data value)</param>
-        /// <returns>The reply PDU</returns>
-        private static byte[] Failure(byte function, byte code)
-        {
-            return new byte[2] { (byte)(function | 0x80), code };
         }
 
         /// <summary>

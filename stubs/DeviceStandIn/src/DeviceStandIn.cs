@@ -103,7 +103,7 @@ namespace GARRETRA.Stubs
         private static void ServeTcp(Socket client)
         {
             List<byte> buffer = new List<byte>();
-            while (Receive(client, buffer, false))
+            while (Receive(client, buffer))
             {
                 // The length field counts the unit id and the PDU.
                 while (buffer.Count >= 7 && buffer.Count >= 6 + (buffer[4] << 8) + buffer[5])
@@ -136,7 +136,7 @@ namespace GARRETRA.Stubs
         private static void ServeRtu(Socket client)
         {
             List<byte> buffer = new List<byte>();
-            while (Receive(client, buffer, true))
+            while (Receive(client, buffer))
             {
                 byte[] frame;
                 while ((frame = TakeRtuFrame(buffer)) != null)
@@ -163,19 +163,9 @@ namespace GARRETRA.Stubs
         /// </summary>
         /// <param name="client">The connection</param>
         /// <param name="buffer">Bytes received and not yet used</param>
-        /// <param name="dropOnSilence">Whether 200 ms of silence drops an unfinished frame (RTU)</param>
         /// <returns>False when the peer closed the connection</returns>
-        private static bool Receive(Socket client, List<byte> buffer, bool dropOnSilence)
+        private static bool Receive(Socket client, List<byte> buffer)
         {
-            while (!client.Poll(200000, SelectMode.SelectRead))
-            {
-                if (dropOnSilence && buffer.Count > 0)
-                {
-                    Log(string.Format("RTU {0} bytes without a whole frame dropped", buffer.Count));
-                    buffer.Clear();
-                }
-            }
-
             byte[] chunk = new byte[512];
             int count = client.Receive(chunk);
             buffer.AddRange(chunk.Take(count));
