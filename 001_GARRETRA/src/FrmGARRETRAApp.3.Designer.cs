@@ -403,6 +403,11 @@ namespace GARRETRA
             0,
             0,
             0});
+            this.txt_InstantValue_DewPoint.Minimum = new decimal(new int[] {
+            -1,
+            0,
+            0,
+            -2147483648});
             this.txt_InstantValue_DewPoint.Name = "txt_InstantValue_DewPoint";
             this.txt_InstantValue_DewPoint.ReadOnly = true;
             this.txt_InstantValue_DewPoint.Size = new System.Drawing.Size(150, 25);
@@ -459,6 +464,11 @@ namespace GARRETRA
             0,
             0,
             0});
+            this.txt_InstantValue_Temperature.Minimum = new decimal(new int[] {
+            -1,
+            0,
+            0,
+            -2147483648});
             this.txt_InstantValue_Temperature.Name = "txt_InstantValue_Temperature";
             this.txt_InstantValue_Temperature.ReadOnly = true;
             this.txt_InstantValue_Temperature.Size = new System.Drawing.Size(150, 25);

@@ -184,6 +184,11 @@ namespace GARRETRA
             0,
             0,
             0});
+            this.txt_Analysis_DewPointAvg.Minimum = new decimal(new int[] {
+            -1,
+            0,
+            0,
+            -2147483648});
             this.txt_Analysis_DewPointAvg.Name = "txt_Analysis_DewPointAvg";
             this.txt_Analysis_DewPointAvg.ReadOnly = true;
             this.txt_Analysis_DewPointAvg.Size = new System.Drawing.Size(103, 25);
@@ -216,6 +221,11 @@ namespace GARRETRA
             0,
             0,
             0});
+            this.txt_Analysis_TemperatureAvg.Minimum = new decimal(new int[] {
+            -1,
+            0,
+            0,
+            -2147483648});
             this.txt_Analysis_TemperatureAvg.Name = "txt_Analysis_TemperatureAvg";
             this.txt_Analysis_TemperatureAvg.ReadOnly = true;
             this.txt_Analysis_TemperatureAvg.Size = new System.Drawing.Size(103, 25);
@@ -280,6 +290,11 @@ namespace GARRETRA
             0,
             0,
             0});
+            this.txt_Analysis_DewPointMax.Minimum = new decimal(new int[] {
+            -1,
+            0,
+            0,
+            -2147483648});
             this.txt_Analysis_DewPointMax.Name = "txt_Analysis_DewPointMax";
             this.txt_Analysis_DewPointMax.ReadOnly = true;
             this.txt_Analysis_DewPointMax.Size = new System.Drawing.Size(103, 25);
@@ -312,6 +327,11 @@ namespace GARRETRA
             0,
             0,
             0});
+            this.txt_Analysis_TemperatureMax.Minimum = new decimal(new int[] {
+            -1,
+            0,
+            0,
+            -2147483648});
             this.txt_Analysis_TemperatureMax.Name = "txt_Analysis_TemperatureMax";
             this.txt_Analysis_TemperatureMax.ReadOnly = true;
             this.txt_Analysis_TemperatureMax.Size = new System.Drawing.Size(103, 25);
@@ -376,6 +396,11 @@ namespace GARRETRA
             0,
             0,
             0});
+            this.txt_Analysis_DewPointMin.Minimum = new decimal(new int[] {
+            -1,
+            0,
+            0,
+            -2147483648});
             this.txt_Analysis_DewPointMin.Name = "txt_Analysis_DewPointMin";
             this.txt_Analysis_DewPointMin.ReadOnly = true;
             this.txt_Analysis_DewPointMin.Size = new System.Drawing.Size(103, 25);
@@ -408,6 +433,11 @@ namespace GARRETRA
             0,
             0,
             0});
+            this.txt_Analysis_TemperatureMin.Minimum = new decimal(new int[] {
+            -1,
+            0,
+            0,
+            -2147483648});
             this.txt_Analysis_TemperatureMin.Name = "txt_Analysis_TemperatureMin";
             this.txt_Analysis_TemperatureMin.ReadOnly = true;
             this.txt_Analysis_TemperatureMin.Size = new System.Drawing.Size(103, 25);

@@ -128,37 +128,59 @@ namespace GARRETRA.Tests
         [Fact]
         public void InstantValuesAreShownInTheChosenUnits()
         {
-            MainWindow.Run(window =>
+            _device.SetValue("Temperature", "-5");
+            _device.SetValue("DewPoint", "-2.5");
+            try
             {
-                window.ConnectTcp("127.0.0.1", Port);
-                window.Get<LookUpEdit>("lue_InstantValue_TemperatureUnit").EditValue = 1;
-                window.Get<LookUpEdit>("lue_InstantValue_PressureUnit").EditValue = 1;
-                window.ClickItem("ribbonCheckButtonInstant_InstantValue");
-                MainWindow.PumpUntil(() => window.Get<NumericUpDown>("txt_InstantValue_SwitchingTime").Value != 0);
+                MainWindow.Run(window =>
+                {
+                    window.ConnectTcp("127.0.0.1", Port);
+                    window.Get<LookUpEdit>("lue_InstantValue_TemperatureUnit").EditValue = 1;
+                    window.Get<LookUpEdit>("lue_InstantValue_PressureUnit").EditValue = 1;
+                    Assert.Empty(window.Answering(DialogResult.OK, () =>
+                    {
+                        window.ClickItem("ribbonCheckButtonInstant_InstantValue");
+                        MainWindow.PumpUntil(() => window.Get<NumericUpDown>("txt_InstantValue_SwitchingTime").Value != 0);
+                    }));
 
-                Assert.Equal(3, Page(window));
-                Assert.Equal(70.7m, Shown(window, "txt_InstantValue_Temperature"));
-                Assert.Equal(48.25m, Shown(window, "txt_InstantValue_Humidity"));
-                Assert.Equal(100.9m, Shown(window, "txt_InstantValue_Pressure"));
-                Assert.Equal(Color.Yellow, window.Get<NumericUpDown>("txt_InstantValue_AirQuality").BackColor);
-                Assert.True(window.Get<JCS.ToggleSwitch>("tgs_InstantValue_Output").Checked);
-                Assert.Equal(345, window.Get<NumericUpDown>("txt_InstantValue_SwitchingCount").Value);
-            });
+                    Assert.Equal(3, Page(window));
+                    Assert.Equal("Connected (TCP/IP)", Status(window));
+                    Assert.Equal(23m, Shown(window, "txt_InstantValue_Temperature"));
+                    Assert.Equal(-2.5m, Shown(window, "txt_InstantValue_DewPoint"));
+                    Assert.Equal(48.25m, Shown(window, "txt_InstantValue_Humidity"));
+                    Assert.Equal(100.9m, Shown(window, "txt_InstantValue_Pressure"));
+                    Assert.Equal(Color.Yellow, window.Get<NumericUpDown>("txt_InstantValue_AirQuality").BackColor);
+                    Assert.True(window.Get<JCS.ToggleSwitch>("tgs_InstantValue_Output").Checked);
+                    Assert.Equal(345, window.Get<NumericUpDown>("txt_InstantValue_SwitchingCount").Value);
+                });
+            }
+            finally
+            {
+                _device.SetValue("Temperature", "21.5");
+                _device.SetValue("DewPoint", "10.125");
+            }
         }
 
         [Fact]
         public void AnalysisShowsMinMaxAvgInTheChosenUnits()
         {
+            ServeBelowZeroThenOwnValues();
             MainWindow.Run(window =>
             {
                 window.ConnectTcp("127.0.0.1", Port);
                 window.Get<LookUpEdit>("lue_InstantValue_TemperatureUnit").EditValue = 2;
-                window.ClickItem("ribbonCheckButtonExtra_Analysis");
-                MainWindow.PumpUntil(() => window.Get<NumericUpDown>("txt_Analysis_AirQualityAvg").Value != 0);
+                Assert.Empty(window.Answering(DialogResult.OK, () =>
+                {
+                    window.ClickItem("ribbonCheckButtonExtra_Analysis");
+                    MainWindow.PumpUntil(() => window.Get<NumericUpDown>("txt_Analysis_AirQualityAvg").Value != 0);
+                }));
 
                 Assert.Equal(4, Page(window));
                 Assert.Equal("Kelvin (°K)", window.Get<LabelControl>("txt_Analysis_TemperatureUnit").Text);
+                Assert.Equal(268.15m, Shown(window, "txt_Analysis_TemperatureMin"));
                 Assert.Equal(294.65m, Shown(window, "txt_Analysis_TemperatureMax"));
+                Assert.Equal(281.4m, Shown(window, "txt_Analysis_TemperatureAvg"));
+                Assert.Equal(-2.5m, Shown(window, "txt_Analysis_DewPointMin"));
                 Assert.Equal(48.25m, Shown(window, "txt_Analysis_HumidityMin"));
                 Assert.Equal(100900m, Shown(window, "txt_Analysis_PressureAvg"));
             });
@@ -195,6 +217,7 @@ namespace GARRETRA.Tests
             connection.Connect();
             connection.SendModbusWriteRequest(3012, BitConverter.GetBytes(55f), DeviceFixture.SlaveId);
             connection.Disconnect();
+            ServeBelowZeroThenOwnValues();
 
             MainWindow.Run(window =>
             {
@@ -206,6 +229,28 @@ namespace GARRETRA.Tests
             });
 
             Assert.Equal(30f, BitConverter.ToSingle(ReadConfiguration(false), 24));
+            connection.Connect();
+            byte[] analysis = connection.SendModbusReadRequest(4000, 6, DeviceFixture.SlaveId);
+            connection.Disconnect();
+            Assert.Equal(new[] { DeviceFixture.Temperature, DeviceFixture.Temperature }, new[] { BitConverter.ToSingle(analysis, 0), BitConverter.ToSingle(analysis, 4) });
+        }
+
+        /// <summary>
+        /// Starts the device's analysis over, then has it serve a temperature and dew point below zero and then its
+        /// own values, one instant read each
+        /// </summary>
+        private void ServeBelowZeroThenOwnValues()
+        {
+            GARRETRAAccesLayer connection = _device.TcpConnection();
+            connection.Connect();
+            connection.SendModbusWriteRequest(6000, BitConverter.GetBytes(4000u), DeviceFixture.SlaveId);
+            _device.SetValue("Temperature", "-5");
+            _device.SetValue("DewPoint", "-2.5");
+            connection.SendModbusReadRequest(1000, 6, DeviceFixture.SlaveId);
+            _device.SetValue("Temperature", "21.5");
+            _device.SetValue("DewPoint", "10.125");
+            connection.SendModbusReadRequest(1000, 6, DeviceFixture.SlaveId);
+            connection.Disconnect();
         }
 
         /// <summary>
