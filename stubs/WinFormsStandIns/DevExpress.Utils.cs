@@ -9,14 +9,12 @@ namespace DevExpress.Utils
 {
     public enum DefaultBoolean
     {
-        True,
         False,
         Default
     }
 
     public enum HorzAlignment
     {
-        Default,
         Near,
         Center,
         Far
@@ -24,15 +22,11 @@ namespace DevExpress.Utils
 
     public enum VertAlignment
     {
-        Default,
-        Top,
-        Center,
-        Bottom
+        Top
     }
 
     public enum WordWrap
     {
-        Default,
         Wrap,
         NoWrap
     }

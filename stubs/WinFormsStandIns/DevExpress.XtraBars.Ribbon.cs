@@ -12,9 +12,7 @@ namespace DevExpress.XtraBars.Ribbon
 {
     public enum ShowPageHeadersMode
     {
-        Default,
-        Show,
-        Hide
+        Show
     }
 
     /// <summary>

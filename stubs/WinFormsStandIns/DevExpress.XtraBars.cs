@@ -10,8 +10,6 @@ namespace DevExpress.XtraBars
 {
     public enum BarItemLinkAlignment
     {
-        Default,
-        Left,
         Right
     }
 

@@ -13,20 +13,12 @@ namespace DevExpress.XtraEditors
 {
     public enum LabelAutoSizeMode
     {
-        Default,
-        None,
-        Horizontal,
-        Vertical
+        None
     }
 
     public enum ImageLocation
     {
-        Default,
-        MiddleCenter,
-        MiddleLeft,
-        MiddleRight,
-        TopCenter,
-        BottomCenter
+        MiddleCenter
     }
 
     public class XtraForm : Form
@@ -206,26 +198,19 @@ namespace DevExpress.XtraEditors.Controls
 
     public enum ButtonPredefines
     {
-        Combo,
-        DropDown,
-        Ellipsis
+        Combo
     }
 
     public enum CameraMenuItemVisibility
     {
-        Auto,
-        Always,
-        Never
+        Auto
     }
 
     public class EditorButton
     {
         public EditorButton(ButtonPredefines kind)
         {
-            Kind = kind;
         }
-
-        public ButtonPredefines Kind { get; set; }
     }
 
     public class LookUpColumnInfo

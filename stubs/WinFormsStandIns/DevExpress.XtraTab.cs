@@ -16,9 +16,7 @@ namespace DevExpress.XtraTab
 
     public enum TabOrientation
     {
-        Default,
-        Horizontal,
-        Vertical
+        Horizontal
     }
 
     public class PageAppearances
