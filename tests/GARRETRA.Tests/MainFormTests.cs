@@ -128,37 +128,27 @@ namespace GARRETRA.Tests
         [Fact]
         public void InstantValuesAreShownInTheChosenUnits()
         {
-            _device.SetValue("Temperature", "-5");
-            _device.SetValue("DewPoint", "-2.5");
-            try
+            WhileBelowZero(() => MainWindow.Run(window =>
             {
-                MainWindow.Run(window =>
+                window.ConnectTcp("127.0.0.1", Port);
+                window.Get<LookUpEdit>("lue_InstantValue_TemperatureUnit").EditValue = 1;
+                window.Get<LookUpEdit>("lue_InstantValue_PressureUnit").EditValue = 1;
+                Assert.Empty(window.Answering(DialogResult.OK, () =>
                 {
-                    window.ConnectTcp("127.0.0.1", Port);
-                    window.Get<LookUpEdit>("lue_InstantValue_TemperatureUnit").EditValue = 1;
-                    window.Get<LookUpEdit>("lue_InstantValue_PressureUnit").EditValue = 1;
-                    Assert.Empty(window.Answering(DialogResult.OK, () =>
-                    {
-                        window.ClickItem("ribbonCheckButtonInstant_InstantValue");
-                        MainWindow.PumpUntil(() => window.Get<NumericUpDown>("txt_InstantValue_SwitchingTime").Value != 0);
-                    }));
+                    window.ClickItem("ribbonCheckButtonInstant_InstantValue");
+                    MainWindow.PumpUntil(() => window.Get<NumericUpDown>("txt_InstantValue_SwitchingTime").Value != 0);
+                }));
 
-                    Assert.Equal(3, Page(window));
-                    Assert.Equal("Connected (TCP/IP)", Status(window));
-                    Assert.Equal(23m, Shown(window, "txt_InstantValue_Temperature"));
-                    Assert.Equal(-2.5m, Shown(window, "txt_InstantValue_DewPoint"));
-                    Assert.Equal(48.25m, Shown(window, "txt_InstantValue_Humidity"));
-                    Assert.Equal(100.9m, Shown(window, "txt_InstantValue_Pressure"));
-                    Assert.Equal(Color.Yellow, window.Get<NumericUpDown>("txt_InstantValue_AirQuality").BackColor);
-                    Assert.True(window.Get<JCS.ToggleSwitch>("tgs_InstantValue_Output").Checked);
-                    Assert.Equal(345, window.Get<NumericUpDown>("txt_InstantValue_SwitchingCount").Value);
-                });
-            }
-            finally
-            {
-                _device.SetValue("Temperature", "21.5");
-                _device.SetValue("DewPoint", "10.125");
-            }
+                Assert.Equal(3, Page(window));
+                Assert.Equal("Connected (TCP/IP)", Status(window));
+                Assert.Equal(23m, Shown(window, "txt_InstantValue_Temperature"));
+                Assert.Equal(-2.5m, Shown(window, "txt_InstantValue_DewPoint"));
+                Assert.Equal(48.25m, Shown(window, "txt_InstantValue_Humidity"));
+                Assert.Equal(100.9m, Shown(window, "txt_InstantValue_Pressure"));
+                Assert.Equal(Color.Yellow, window.Get<NumericUpDown>("txt_InstantValue_AirQuality").BackColor);
+                Assert.True(window.Get<JCS.ToggleSwitch>("tgs_InstantValue_Output").Checked);
+                Assert.Equal(345, window.Get<NumericUpDown>("txt_InstantValue_SwitchingCount").Value);
+            }));
         }
 
         [Fact]
@@ -244,13 +234,27 @@ namespace GARRETRA.Tests
             GARRETRAAccesLayer connection = _device.TcpConnection();
             connection.Connect();
             connection.SendModbusWriteRequest(6000, BitConverter.GetBytes(4000u), DeviceFixture.SlaveId);
-            _device.SetValue("Temperature", "-5");
-            _device.SetValue("DewPoint", "-2.5");
-            connection.SendModbusReadRequest(1000, 6, DeviceFixture.SlaveId);
-            _device.SetValue("Temperature", "21.5");
-            _device.SetValue("DewPoint", "10.125");
+            WhileBelowZero(() => connection.SendModbusReadRequest(1000, 6, DeviceFixture.SlaveId));
             connection.SendModbusReadRequest(1000, 6, DeviceFixture.SlaveId);
             connection.Disconnect();
+        }
+
+        /// <summary>
+        /// Runs an action while the device serves a temperature of -5 and a dew point of -2.5, then its own values again
+        /// </summary>
+        private void WhileBelowZero(Action action)
+        {
+            _device.SetValue("Temperature", "-5");
+            _device.SetValue("DewPoint", "-2.5");
+            try
+            {
+                action();
+            }
+            finally
+            {
+                _device.SetValue("Temperature", "21.5");
+                _device.SetValue("DewPoint", "10.125");
+            }
         }
 
         /// <summary>
