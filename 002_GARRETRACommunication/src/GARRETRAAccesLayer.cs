@@ -242,6 +242,11 @@ namespace GARRETRA.Communication
             }
             catch (Exception)
             {
+                // A socket that could not connect is closed at once, so no handle is left behind.
+                if (_tcpSocket != null)
+                {
+                    _tcpSocket.Close();
+                }
                 throw new Exception("MSG_ERR_SocketException");
             }
         }
@@ -257,12 +262,18 @@ namespace GARRETRA.Communication
                 if (_tcpSocket != null && _tcpSocket.Connected)
                 {
                     _tcpSocket.Shutdown(SocketShutdown.Both);
-                    _tcpSocket.Close();
                 }
             }
             catch (Exception)
             {
 
+            }
+
+            // The socket is closed even when the peer has already dropped it (Connected reads
+            // false) or Shutdown threw.
+            if (_tcpSocket != null)
+            {
+                _tcpSocket.Close();
             }
 
             // After Close the field is not cleared. If Connected reads false, the result is true
