@@ -340,7 +340,7 @@ namespace GARRETRA
             this.txt_InstantValue_AirQuality.BackColor = System.Drawing.SystemColors.Window;
             this.txt_InstantValue_AirQuality.DecimalPlaces = 2;
             this.txt_InstantValue_AirQuality.Font = new System.Drawing.Font("Segoe UI", 9.75F);
-            this.txt_InstantValue_AirQuality.ForeColor = System.Drawing.Color.White;
+            this.txt_InstantValue_AirQuality.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txt_InstantValue_AirQuality.Location = new System.Drawing.Point(251, 117);
             this.txt_InstantValue_AirQuality.Maximum = new decimal(new int[] {
             -1,

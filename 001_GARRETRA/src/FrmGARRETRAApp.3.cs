@@ -207,11 +207,13 @@ namespace GARRETRA
 
                 if (connectResult)
                 {
-                    SerialRead(true);
-
+                    // The saved serial settings are only a starting point: the configuration block
+                    // that SerialRead reads from the device replaces them.
                     lue_DeviceConfiguration_BaudRate.EditValue = GARRETRA.Properties.Settings.Default.Connection_BaudRate;
                     lue_DeviceConfiguration_StopBit.EditValue = GARRETRA.Properties.Settings.Default.Connection_StopBit;
                     lue_DeviceConfiguration_Parity.EditValue = GARRETRA.Properties.Settings.Default.Connection_Parity;
+
+                    SerialRead(true);
                 }
                 else
                 {

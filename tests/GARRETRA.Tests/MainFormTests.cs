@@ -83,6 +83,7 @@ namespace GARRETRA.Tests
                 Assert.Equal("Connected (TCP/IP)", Status(window));
                 Assert.Equal(DeviceFixture.SlaveId, window.Get<NumericUpDown>("txt_DeviceConfiguration_SlaveID").Value);
                 Assert.Equal(30, window.Get<NumericUpDown>("txt_DeviceConfiguration_UpperLimit").Value);
+                Assert.Equal(DeviceFixture.ConfigBaudRate.ToString(), window.Get<LookUpEdit>("lue_DeviceConfiguration_BaudRate").Text);
             });
         }
 
@@ -131,6 +132,8 @@ namespace GARRETRA.Tests
             WhileBelowZero(() => MainWindow.Run(window =>
             {
                 window.ConnectTcp("127.0.0.1", Port);
+                NumericUpDown airQuality = window.Get<NumericUpDown>("txt_InstantValue_AirQuality");
+                Assert.NotEqual(airQuality.BackColor.ToArgb(), airQuality.ForeColor.ToArgb());
                 window.Get<LookUpEdit>("lue_InstantValue_TemperatureUnit").EditValue = 1;
                 window.Get<LookUpEdit>("lue_InstantValue_PressureUnit").EditValue = 1;
                 Assert.Empty(window.Answering(DialogResult.OK, () =>
