@@ -10,6 +10,11 @@ namespace GARRETRA
             {
                 components.Dispose();
             }
+            // The logo loaded from file in FrmAbout_Load is released with the form.
+            if (disposing && (pbFirmLogo.Image != null))
+            {
+                pbFirmLogo.Image.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -204,20 +204,22 @@ namespace GARRETRA
             lue_DeviceConfiguration_DeleteData.Properties.NullText = "";
             lue_DeviceConfiguration_DeleteData.EditValue = 0;
 
-            // The connection-page lookups reload from the stored application settings, not from
-            // the previous selection. A language switch therefore resets the serial parameters to
-            // their saved defaults.
+            // The connection-page lookups keep the previous selection; only when there is none
+            // yet do they start from the stored application settings.
+            object srdvalueConnectionBaudRate = (lue_Connection_BaudRate.EditValue == null ? Properties.Settings.Default.Connection_BaudRate : lue_Connection_BaudRate.EditValue);
             LoadLookUpEdit(lue_Connection_BaudRate, LookUpEditHelper.SelectBaudRate(), "BaudRate_Text");
             lue_Connection_BaudRate.Properties.NullText = "";
-            lue_Connection_BaudRate.EditValue = Properties.Settings.Default.Connection_BaudRate; //default baudrate
+            lue_Connection_BaudRate.EditValue = srdvalueConnectionBaudRate;
 
+            object srdvalueConnectionStopBit = (lue_Connection_StopBit.EditValue == null ? Properties.Settings.Default.Connection_StopBit : lue_Connection_StopBit.EditValue);
             LoadLookUpEdit(lue_Connection_StopBit, LookUpEditHelper.SelectStopBit(), "StopBit_Text");
             lue_Connection_StopBit.Properties.NullText = "";
-            lue_Connection_StopBit.EditValue = Properties.Settings.Default.Connection_StopBit; //default stopbit
+            lue_Connection_StopBit.EditValue = srdvalueConnectionStopBit;
 
+            object srdvalueConnectionParity = (lue_Connection_Parity.EditValue == null ? Properties.Settings.Default.Connection_Parity : lue_Connection_Parity.EditValue);
             LoadLookUpEdit(lue_Connection_Parity, LookUpEditHelper.SelectParty(), "Parity_Text");
             lue_Connection_Parity.Properties.NullText = "";
-            lue_Connection_Parity.EditValue = Properties.Settings.Default.Connection_Parity; //default parity
+            lue_Connection_Parity.EditValue = srdvalueConnectionParity;
         }
 
         /// <summary>
@@ -277,8 +279,10 @@ namespace GARRETRA
 
         private void ribbonButtonAbout_About_ItemClick(object sender, ItemClickEventArgs e)
         {
-            FrmAbout frm1 = new FrmAbout();
-            frm1.ShowDialog();
+            using (FrmAbout frm1 = new FrmAbout())
+            {
+                frm1.ShowDialog();
+            }
         }
 
         /// <summary>

@@ -298,6 +298,7 @@ namespace GARRETRA
             }
             catch (Exception ex)
             {
+                if (_connectionType == EnumConnectionTypes.TcpIpClientMode) { _garretraConnection.Disconnect(); }
                 HideWaitForm(1000);
                 WinHelper.ShowMessageBoxError(Program.AppActiveLanguage.GetLocalizedString(ex.Message), "");
             }
@@ -503,6 +504,7 @@ namespace GARRETRA
             }
             catch (Exception ex)
             {
+                if (_connectionType == EnumConnectionTypes.TcpIpClientMode) { _garretraConnection.Disconnect(); }
                 HideWaitForm(1000);
                 WinHelper.ShowMessageBoxError(Program.AppActiveLanguage.GetLocalizedString(ex.Message), "");
             }

@@ -64,7 +64,7 @@ namespace GARRETRA
             this.lbl_Analysis_Unit.Name = "lbl_Analysis_Unit";
             this.lbl_Analysis_Unit.Size = new System.Drawing.Size(103, 39);
             this.lbl_Analysis_Unit.TabIndex = 721;
-            this.lbl_Analysis_Unit.Text = "Avg Value";
+            this.lbl_Analysis_Unit.Text = "Unit";
             this.lbl_Analysis_Unit.UseMnemonic = false;
             // 
             // txt_Analysis_UviAvg

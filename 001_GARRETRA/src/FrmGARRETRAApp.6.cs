@@ -87,9 +87,8 @@ namespace GARRETRA
         }
 
         /// <summary>
-        /// Any exception while reading or parsing leaves the file out without a message, such as an
-        /// unreadable file or a repeated key. A file counts only if it has a name, a code and at
-        /// least one other key.
+        /// Any exception while reading leaves the file out without a message, such as an unreadable
+        /// file. A file counts only if it has a name, a code and at least one other key.
         /// </summary>
         private static void ReadLanguageFile(FileInfo fileInfo)
         {
@@ -115,18 +114,17 @@ namespace GARRETRA
                         {
                             // Any key that begins with "LanguageName" or "LanguageCode" is taken
                             // as the name or code. A later such line replaces an earlier one.
-                            languageName = line.Split('=')[1].Trim();
+                            languageName = line.Split(new[] { '=' }, 2)[1].Trim();
                         }
                         else if (line.StartsWith("LanguageCode"))
                         {
-                            languageCode = line.Split('=')[1].Trim();
+                            languageCode = line.Split(new[] { '=' }, 2)[1].Trim();
                         }
                         else
                         {
-                            // A repeated key makes Add throw, and the empty catch below then drops
-                            // the whole file. Only the text between the first and second '=' is
-                            // kept, so "A=x=y" stores "x" under "A".
-                            languageValues.Add(line.Split('=')[0].Trim(), line.Split('=')[1].Trim());
+                            // A repeated key keeps its last value. Everything after the first '='
+                            // is the value, so "A=x=y" stores "x=y" under "A".
+                            languageValues[line.Split('=')[0].Trim()] = line.Split(new[] { '=' }, 2)[1].Trim();
                         }
                     }
 

@@ -464,7 +464,7 @@ namespace GARRETRA
             // ribbonCheckButtonInformation_DeviceInformation
             // 
             this.ribbonCheckButtonInformation_DeviceInformation.Caption = "Device";
-            this.ribbonCheckButtonInformation_DeviceInformation.Id = 13;
+            this.ribbonCheckButtonInformation_DeviceInformation.Id = 14;
             this.ribbonCheckButtonInformation_DeviceInformation.LargeImageIndex = 3;
             this.ribbonCheckButtonInformation_DeviceInformation.LargeWidth = 85;
             this.ribbonCheckButtonInformation_DeviceInformation.Name = "ribbonCheckButtonInformation_DeviceInformation";

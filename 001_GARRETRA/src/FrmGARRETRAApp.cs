@@ -363,14 +363,20 @@ namespace GARRETRA
             {
                 // Asks WMI for every Plug and Play device whose caption contains "(COM". This way
                 // each port arrives with its friendly caption rather than just its bare name.
-                ManagementObjectSearcher searcher = new ManagementObjectSearcher("root\\CIMV2", "SELECT * FROM Win32_PnPEntity WHERE Caption like '%(COM%'");
-                foreach (ManagementObject queryObj in searcher.Get())
+                using (ManagementObjectSearcher searcher = new ManagementObjectSearcher("root\\CIMV2", "SELECT * FROM Win32_PnPEntity WHERE Caption like '%(COM%'"))
+                using (ManagementObjectCollection queryResults = searcher.Get())
                 {
-                    list.Add(new LookUpEditItemInfo<string>
+                    foreach (ManagementObject queryObj in queryResults)
                     {
-                        Name = queryObj["Caption"].ToString(),
-                        Value = queryObj["Caption"].ToString().Substring(queryObj["Caption"].ToString().IndexOf("(") + 1).Replace(")", "").Trim(),
-                    });
+                        // The port is taken from the last parenthesis, since the caption itself may
+                        // hold one, e.g. "Serial (R) Port (COM3)" gives "COM3".
+                        list.Add(new LookUpEditItemInfo<string>
+                        {
+                            Name = queryObj["Caption"].ToString(),
+                            Value = queryObj["Caption"].ToString().Substring(queryObj["Caption"].ToString().LastIndexOf("(") + 1).Replace(")", "").Trim(),
+                        });
+                        queryObj.Dispose();
+                    }
                 }
             }
             catch (ManagementException)
