@@ -237,7 +237,8 @@ namespace GARRETRA
             {
                 // Any failure above, including a null unit selection that fails the int cast, is
                 // replaced by this message key and the original exception is dropped. The TCP
-                // disconnect below is then skipped.
+                // disconnect at the end of the try is then skipped; ReadTime_Tick's catch
+                // disconnects instead.
                 throw new Exception("MSG_ERR_ReadAnalysis");
             }
         }
