@@ -748,10 +748,10 @@ namespace GARRETRA
             this.tabPageGroupControl_Connection2.Controls.Add(this.btn_Connection_SerialGoBack);
             this.tabPageGroupControl_Connection2.Controls.Add(this.btn_Connection_SerialConnect);
             this.tabPageGroupControl_Connection2.Controls.Add(this.lue_Connection_ComPort);
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
+            this.InitializeConnectionAndInformationPages();
+            this.InitializeInstantValuePage();
+            this.InitializeAnalysisPage();
+            this.InitializeConfigurationPage();
         }
 
         #endregion

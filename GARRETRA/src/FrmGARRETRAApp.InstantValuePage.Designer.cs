@@ -11,7 +11,7 @@ namespace GARRETRA
 {
     public partial class FrmGARRETRAApp : RibbonForm
     {
-        private void InitializeComponentPart3()
+        private void InitializeInstantValuePage()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmGARRETRAApp));
             this.txt_DeviceInformation_CompanyName.Appearance.Font = new System.Drawing.Font("Segoe UI", 9.75F);

@@ -17,7 +17,7 @@ namespace GARRETRA
 {
     public partial class FrmGARRETRAApp : DevExpress.XtraBars.Ribbon.RibbonForm
     {
-        private void InitializeComponentPart5()
+        private void InitializeConfigurationPage()
         {
 
             // 

@@ -23,14 +23,14 @@ namespace GARRETRA
 {
     public partial class FrmGARRETRAApp : RibbonForm
     {
-        #region InitializeComponentPart4
+        #region InitializeAnalysisPage
 
         /// <summary>
         /// Each Maximum built from {-1, 0, 0, 0} reads the low 32 bits as unsigned, so it equals
         /// 4,294,967,295. Slave ID is held between 1 and 247. The disabled serial look-ups keep
         /// WindowText so their values stay readable.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeAnalysisPage()
         {
             this.txt_Analysis_PressureUnit.Appearance.Font = new System.Drawing.Font("Segoe UI", 9.75F);
             this.txt_Analysis_PressureUnit.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
@@ -906,6 +906,6 @@ namespace GARRETRA
             this.lbl_DeviceConfiguration_UpperLimit.TabIndex = 529;
         }
 
-        #endregion InitializeComponentPart4
+        #endregion InitializeAnalysisPage
     }
 }

@@ -41,11 +41,6 @@ namespace GARRETRA
         TcpIpServerMode = 3
     }
 
-    public partial class FrmGARRETRAApp : RibbonForm
-    {
-
-    }
-
     /// <summary>
     /// Loads every *.lang file found and picks the active language by its code.
     /// </summary>

@@ -2,7 +2,7 @@ namespace GARRETRA {
     using System;
 
     public partial class FrmGARRETRAApp : DevExpress.XtraBars.Ribbon.RibbonForm {
-        private void InitializeComponentPart2() {
+        private void InitializeConnectionAndInformationPages() {
             global::System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmGARRETRAApp));
             // 'tabPageGroupControl_Connection2'
             // 
