@@ -262,8 +262,8 @@ namespace GARRETRA
                 // The limits are written as entered, with no unit conversion.
                 SetUIntValueToByteArray(ref CommandBytes, 0, Convert.ToUInt32(lue_DeviceConfiguration_ActivationType.EditValue));
                 SetUIntValueToByteArray(ref CommandBytes, 4, Convert.ToUInt32(lue_DeviceConfiguration_MeasurementType.EditValue));
-                SetDoubleValueToByteArray(ref CommandBytes, 8, (float)txt_DeviceConfiguration_UpperLimit.Value);
-                SetDoubleValueToByteArray(ref CommandBytes, 12, (float)txt_DeviceConfiguration_LowerLimit.Value);
+                SetFloatValueToByteArray(ref CommandBytes, 8, (float)txt_DeviceConfiguration_UpperLimit.Value);
+                SetFloatValueToByteArray(ref CommandBytes, 12, (float)txt_DeviceConfiguration_LowerLimit.Value);
                 // Convert.ToUInt32 throws OverflowException for a negative delay. The catch below
                 // then passes that exception's text to the message lookup.
                 SetUIntValueToByteArray(ref CommandBytes, 16, Convert.ToUInt32(txt_DeviceConfiguration_CommissioningDelay.Value));

@@ -146,12 +146,9 @@ namespace GARRETRA
 
         private void btn_Connection_EthernetConnect_Click(object sender, EventArgs e)
         {
-            IPAddress IpTest;
-            int intTest;
-
             // Ethernet connect requires a parseable IP address and an integer port; the parsed
             // values are only a check, and Connect parses the text again.
-            if ((string.IsNullOrWhiteSpace(txt_Connection_IPAddress.Text) || string.IsNullOrWhiteSpace(txt_Connection_Port.Text)) || (IPAddress.TryParse(txt_Connection_IPAddress.Text, out IpTest) == false || int.TryParse(txt_Connection_Port.Text, out intTest) == false))
+            if ((string.IsNullOrWhiteSpace(txt_Connection_IPAddress.Text) || string.IsNullOrWhiteSpace(txt_Connection_Port.Text)) || (IPAddress.TryParse(txt_Connection_IPAddress.Text, out _) == false || int.TryParse(txt_Connection_Port.Text, out _) == false))
             {
                 WinHelper.ShowMessageBoxWarning(Program.AppActiveLanguage.GetLocalizedString("MSG_ERR_EnterConnectionInfo"), "");
 
@@ -332,7 +329,7 @@ namespace GARRETRA
         /// Copies the four bytes of a float in BitConverter order, which matches what
         /// GetFloatValueFromByteArray reads back on a little-endian machine.
         /// </summary>
-        private void SetDoubleValueToByteArray(ref byte[] ByteArray, int ByteIndex, float Value)
+        private void SetFloatValueToByteArray(ref byte[] ByteArray, int ByteIndex, float Value)
         {
             byte[] newBytes = BitConverter.GetBytes(Value);
             ByteArray[ByteIndex + 3] = newBytes[3];
@@ -424,80 +421,80 @@ namespace GARRETRA
         {
             try
             {
-                byte[] configStructure;
-                string SelectedValue = "1";
+                byte[] deviceInfo;
+                string slaveId = "1";
 
                 if (_connectionType == EnumConnectionTypes.Serial)
                 {
-                    SelectedValue = txt_Connection_SlaveID.Text;
+                    slaveId = txt_Connection_SlaveID.Text;
                 }
                 else if (_connectionType == EnumConnectionTypes.TcpIpClientMode)
                 {
-                    SelectedValue = txt_Connection_Ethernet_SlaveID.Text;
+                    slaveId = txt_Connection_Ethernet_SlaveID.Text;
                 }
 
                 // The slave ID comes from whichever connection panel is active, and falls back to
                 // "1" for any other connection type. Convert.ToByte throws for text outside 0-255.
-                configStructure = _garretraConnection.SendModbusDefaultReadRequest(Convert.ToByte(SelectedValue));
+                deviceInfo = _garretraConnection.SendModbusDefaultReadRequest(Convert.ToByte(slaveId));
 
-                String s = "", s2 = "", s3 = "", s4 = "", s5 = "", s6 = "", s7 = "", s8 = "";
+                String orderNumber = "", serialNumber = "", firmwareVersion = "", hardwareVersion = "", buildDate = "", buildTime = "", deviceName = "", companyName = "";
 
                 for (int i = 0; i < 133; i++)
                 {
                     if (i < 16)
                     {
-                        s8 += (char)configStructure[i];
+                        companyName += (char)deviceInfo[i];
                     }
                     else if (i < 32)
                     {
-                        s7 += (char)configStructure[i];
+                        deviceName += (char)deviceInfo[i];
 
                     }
                     else if (i < 48)
                     {
-                        s2 += (char)configStructure[i];
+                        serialNumber += (char)deviceInfo[i];
 
                     }
                     else if (i < 68)
                     {
-                        s += (char)configStructure[i];
+                        orderNumber += (char)deviceInfo[i];
                     }
                     else if (i < 84)
                     {
-                        s3 += (char)configStructure[i];
+                        firmwareVersion += (char)deviceInfo[i];
                     }
                     else if (i < 100)
                     {
-                        s4 += (char)configStructure[i];
+                        hardwareVersion += (char)deviceInfo[i];
                     }
                     else if (i < 116)
                     {
-                        s5 += (char)configStructure[i];
+                        buildDate += (char)deviceInfo[i];
                     }
                     else if (i < 132)
                     {
-                        s6 += (char)configStructure[i];
+                        buildTime += (char)deviceInfo[i];
                     }
                 }
 
                 // The fields are NUL-padded, so the padding is stripped before parsing. If the
                 // date or time text cannot be parsed, this throws, the catch rethrows, and no
                 // field after this point gets filled.
-                DateTime date = DateTime.Parse(s5.Replace("\0", ""));
-                DateTime dateWithTime = DateTime.Parse(s5.Replace("\0", "") + " " + s6.Replace("\0", ""));
+                DateTime date = DateTime.Parse(buildDate.Replace("\0", ""));
+                DateTime dateWithTime = DateTime.Parse(buildDate.Replace("\0", "") + " " + buildTime.Replace("\0", ""));
 
                 // The order number must be all digits, because InstantRead compares it with 604231
                 // to decide whether pressure and air quality are read.
-                DeviceOrderNumber = Convert.ToInt32(s.Replace("\0", ""));
-                txt_DeviceInformation_SerialNumber.Text = s2.Replace("\0", "");
+                DeviceOrderNumber = Convert.ToInt32(orderNumber.Replace("\0", ""));
+                txt_DeviceInformation_SerialNumber.Text = serialNumber.Replace("\0", "");
 
-                txt_DeviceInformation_OrderNumber.Text = s.Replace("\0", "");
+                txt_DeviceInformation_OrderNumber.Text = orderNumber.Replace("\0", "");
                 txt_DeviceInformation_BuildDate.Text = String.Format("{0:yyyy-MM-dd}", date);
                 txt_DeviceInformation_BuildTime.Text = String.Format("{0:HH:mm}", dateWithTime);
-                txt_DeviceInformation_FirmwareVersion.Text = s3.Replace("\0", "");
-                txt_DeviceInformation_HardwareVersion.Text = s4.Replace("\0", "");
-                txt_DeviceInformation_DeviceName.Text = s7.Replace("\0", "");
-                txt_DeviceInformation_CompanyName.Text = s8.Replace("\0", "");
+                txt_DeviceInformation_FirmwareVersion.Text = firmwareVersion.Replace("\0", "");
+                txt_DeviceInformation_HardwareVersion.Text = hardwareVersion.Replace("\0", "");
+                txt_DeviceInformation_DeviceName.Text = deviceName.Replace("\0", "");
+                txt_DeviceInformation_CompanyName.Text = companyName.Replace("\0", "");
 
                 if (_connectionType == EnumConnectionTypes.TcpIpClientMode)
                 {
@@ -602,31 +599,31 @@ namespace GARRETRA
                     _garretraConnection.Connect();
                 }
 
-                Byte[] configStructure = _garretraConnection.SendModbusReadRequest(1000, 6, Convert.ToByte(GARRETRA.Properties.Settings.Default.Connection_SlaveId), 0);
+                Byte[] instantValues = _garretraConnection.SendModbusReadRequest(1000, 6, Convert.ToByte(GARRETRA.Properties.Settings.Default.Connection_SlaveId), 0);
 
                 switch ((int)lue_InstantValue_TemperatureUnit.EditValue)
                 {
                     case 0:
-                        txt_InstantValue_Temperature.Value = (decimal)GetFloatValueFromByteArray(configStructure, 0);
+                        txt_InstantValue_Temperature.Value = (decimal)GetFloatValueFromByteArray(instantValues, 0);
                         break;
                     case 1:
-                        txt_InstantValue_Temperature.Value = celciusToFahrenheit(GetFloatValueFromByteArray(configStructure, 0));
+                        txt_InstantValue_Temperature.Value = celciusToFahrenheit(GetFloatValueFromByteArray(instantValues, 0));
                         break;
                     case 2:
-                        txt_InstantValue_Temperature.Value = celciusToKelvin(GetFloatValueFromByteArray(configStructure, 0));
+                        txt_InstantValue_Temperature.Value = celciusToKelvin(GetFloatValueFromByteArray(instantValues, 0));
                         break;
                 }
-                txt_InstantValue_Humidity.Value = (decimal)GetFloatValueFromByteArray(configStructure, 4);
+                txt_InstantValue_Humidity.Value = (decimal)GetFloatValueFromByteArray(instantValues, 4);
                 switch ((int)lue_InstantValue_DewPointUnit.EditValue)
                 {
                     case 0:
-                        txt_InstantValue_DewPoint.Value = (decimal)GetFloatValueFromByteArray(configStructure, 8);
+                        txt_InstantValue_DewPoint.Value = (decimal)GetFloatValueFromByteArray(instantValues, 8);
                         break;
                     case 1:
-                        txt_InstantValue_DewPoint.Value = celciusToFahrenheit(GetFloatValueFromByteArray(configStructure, 8));
+                        txt_InstantValue_DewPoint.Value = celciusToFahrenheit(GetFloatValueFromByteArray(instantValues, 8));
                         break;
                     case 2:
-                        txt_InstantValue_DewPoint.Value = celciusToKelvin(GetFloatValueFromByteArray(configStructure, 8));
+                        txt_InstantValue_DewPoint.Value = celciusToKelvin(GetFloatValueFromByteArray(instantValues, 8));
                         break;
                 }
 
@@ -634,30 +631,30 @@ namespace GARRETRA
                 // pressure as a float at byte 0 and air quality as a float at byte 4.
                 if (DeviceOrderNumber == 604231)
                 {
-                    configStructure = _garretraConnection.SendModbusReadRequest(1006, 4, Convert.ToByte(GARRETRA.Properties.Settings.Default.Connection_SlaveId), 0);
+                    instantValues = _garretraConnection.SendModbusReadRequest(1006, 4, Convert.ToByte(GARRETRA.Properties.Settings.Default.Connection_SlaveId), 0);
                     switch ((int)lue_InstantValue_PressureUnit.EditValue)
                     {
                         case 0:
-                            txt_InstantValue_Pressure.Value = (decimal)GetFloatValueFromByteArray(configStructure, 0);
+                            txt_InstantValue_Pressure.Value = (decimal)GetFloatValueFromByteArray(instantValues, 0);
                             break;
                         case 1:
-                            txt_InstantValue_Pressure.Value = pascalToKiloPascal(GetFloatValueFromByteArray(configStructure, 0));
+                            txt_InstantValue_Pressure.Value = pascalToKiloPascal(GetFloatValueFromByteArray(instantValues, 0));
                             break;
                         case 2:
-                            txt_InstantValue_Pressure.Value = pascalToBari(GetFloatValueFromByteArray(configStructure, 0));
+                            txt_InstantValue_Pressure.Value = pascalToBari(GetFloatValueFromByteArray(instantValues, 0));
                             break;
                         case 3:
-                            txt_InstantValue_Pressure.Value = pascalToBar(GetFloatValueFromByteArray(configStructure, 0));
+                            txt_InstantValue_Pressure.Value = pascalToBar(GetFloatValueFromByteArray(instantValues, 0));
                             break;
                         case 4:
-                            txt_InstantValue_Pressure.Value = pascalToMiliBar(GetFloatValueFromByteArray(configStructure, 0));
+                            txt_InstantValue_Pressure.Value = pascalToMiliBar(GetFloatValueFromByteArray(instantValues, 0));
                             break;
                         case 5:
-                            txt_InstantValue_Pressure.Value = pascalToAtm(GetFloatValueFromByteArray(configStructure, 0));
+                            txt_InstantValue_Pressure.Value = pascalToAtm(GetFloatValueFromByteArray(instantValues, 0));
                             break;
                     }
 
-                    txt_InstantValue_AirQuality.Value = (decimal)GetFloatValueFromByteArray(configStructure, 4);
+                    txt_InstantValue_AirQuality.Value = (decimal)GetFloatValueFromByteArray(instantValues, 4);
                     // Colours the value by band: below 51 is green, below 101 yellow, below 151
                     // orange, below 201 red, below 301 purple, and anything from 301 up is black.
                     // For example, 120 shows orange.
@@ -717,11 +714,11 @@ namespace GARRETRA
                     _garretraConnection.Connect();
                 }
 
-                Byte[] configStructure = _garretraConnection.SendModbusReadRequest(2000, 6, Convert.ToByte(GARRETRA.Properties.Settings.Default.Connection_SlaveId), 0);
-                tgs_InstantValue_Output.Checked = (GetUIntValueFromByteArray(configStructure, 0) == 1) ? true : false;
+                Byte[] outputValues = _garretraConnection.SendModbusReadRequest(2000, 6, Convert.ToByte(GARRETRA.Properties.Settings.Default.Connection_SlaveId), 0);
+                tgs_InstantValue_Output.Checked = (GetUIntValueFromByteArray(outputValues, 0) == 1) ? true : false;
 
-                txt_InstantValue_SwitchingCount.Value = (int)GetUIntValueFromByteArray(configStructure, 4);
-                txt_InstantValue_SwitchingTime.Value = (int)GetUIntValueFromByteArray(configStructure, 8);
+                txt_InstantValue_SwitchingCount.Value = (int)GetUIntValueFromByteArray(outputValues, 4);
+                txt_InstantValue_SwitchingTime.Value = (int)GetUIntValueFromByteArray(outputValues, 8);
                 if (_connectionType == EnumConnectionTypes.TcpIpClientMode)
                 {
                     _garretraConnection.Disconnect();

@@ -158,29 +158,29 @@ namespace GARRETRA
             btn_DeviceConfiguration_DeleteData.Text = Program.AppActiveLanguage.GetLocalizedString(btn_DeviceConfiguration_DeleteData.Name + "_Text");
 
             //LookUpEdits
-            int srdvalueBaudRate = (lue_DeviceConfiguration_BaudRate.EditValue == null ? 0 : (int)lue_DeviceConfiguration_BaudRate.EditValue);
+            int selectedBaudRate = (lue_DeviceConfiguration_BaudRate.EditValue == null ? 0 : (int)lue_DeviceConfiguration_BaudRate.EditValue);
             LoadLookUpEdit(lue_DeviceConfiguration_BaudRate, LookUpEditHelper.SelectBaudRate(), "BaudRate_Text");
             // An empty NullText keeps the box blank when the restored value is not in the reloaded
             // list.
             lue_DeviceConfiguration_BaudRate.Properties.NullText = "";
-            lue_DeviceConfiguration_BaudRate.EditValue = srdvalueBaudRate;
+            lue_DeviceConfiguration_BaudRate.EditValue = selectedBaudRate;
 
-            int srdvalueStopBit = (lue_DeviceConfiguration_StopBit.EditValue == null ? 0 : (int)lue_DeviceConfiguration_StopBit.EditValue);
+            int selectedStopBit = (lue_DeviceConfiguration_StopBit.EditValue == null ? 0 : (int)lue_DeviceConfiguration_StopBit.EditValue);
             LoadLookUpEdit(lue_DeviceConfiguration_StopBit, LookUpEditHelper.SelectStopBit(), "StopBit_Text");
             lue_DeviceConfiguration_StopBit.Properties.NullText = "";
-            lue_DeviceConfiguration_StopBit.EditValue = srdvalueStopBit;
+            lue_DeviceConfiguration_StopBit.EditValue = selectedStopBit;
 
-            int srdvalueParity = (lue_DeviceConfiguration_Parity.EditValue == null ? 0 : (int)lue_DeviceConfiguration_Parity.EditValue);
-            LoadLookUpEdit(lue_DeviceConfiguration_Parity, LookUpEditHelper.SelectParty(), "Parity_Text");
+            int selectedParity = (lue_DeviceConfiguration_Parity.EditValue == null ? 0 : (int)lue_DeviceConfiguration_Parity.EditValue);
+            LoadLookUpEdit(lue_DeviceConfiguration_Parity, LookUpEditHelper.SelectParity(), "Parity_Text");
             lue_DeviceConfiguration_Parity.Properties.NullText = "";
-            lue_DeviceConfiguration_Parity.EditValue = srdvalueParity;
+            lue_DeviceConfiguration_Parity.EditValue = selectedParity;
 
-            int srdvalueActivationType = (lue_DeviceConfiguration_ActivationType.EditValue == null ? 0 : (int)lue_DeviceConfiguration_ActivationType.EditValue);
+            int selectedActivationType = (lue_DeviceConfiguration_ActivationType.EditValue == null ? 0 : (int)lue_DeviceConfiguration_ActivationType.EditValue);
             LoadLookUpEdit(lue_DeviceConfiguration_ActivationType, LookUpEditHelper.ActivationType(), "ActivationType_Text");
             lue_DeviceConfiguration_ActivationType.Properties.NullText = "";
-            lue_DeviceConfiguration_ActivationType.EditValue = srdvalueActivationType;
+            lue_DeviceConfiguration_ActivationType.EditValue = selectedActivationType;
 
-            int srdvalueMeasurementType = (lue_DeviceConfiguration_MeasurementType.EditValue == null ? 0 : (int)lue_DeviceConfiguration_MeasurementType.EditValue);
+            int selectedMeasurementType = (lue_DeviceConfiguration_MeasurementType.EditValue == null ? 0 : (int)lue_DeviceConfiguration_MeasurementType.EditValue);
             // The order number picks which measurement list is offered: 604230 gets the TH list
             // and every other value gets the IAQ list. The saved selection is restored the same
             // way in both branches.
@@ -189,12 +189,12 @@ namespace GARRETRA
                 case 604230:
                     LoadLookUpEdit(lue_DeviceConfiguration_MeasurementType, LookUpEditHelper.MeasurementType_TH(), "MeasurementType_Text");
                     lue_DeviceConfiguration_MeasurementType.Properties.NullText = "";
-                    lue_DeviceConfiguration_MeasurementType.EditValue = srdvalueMeasurementType;
+                    lue_DeviceConfiguration_MeasurementType.EditValue = selectedMeasurementType;
                     break;
                 default:
                     LoadLookUpEdit(lue_DeviceConfiguration_MeasurementType, LookUpEditHelper.MeasurementType_IAQ(), "MeasurementType_Text");
                     lue_DeviceConfiguration_MeasurementType.Properties.NullText = "";
-                    lue_DeviceConfiguration_MeasurementType.EditValue = srdvalueMeasurementType;
+                    lue_DeviceConfiguration_MeasurementType.EditValue = selectedMeasurementType;
                     break;
             }
 
@@ -206,20 +206,20 @@ namespace GARRETRA
 
             // The connection-page lookups keep the previous selection; only when there is none
             // yet do they start from the stored application settings.
-            object srdvalueConnectionBaudRate = (lue_Connection_BaudRate.EditValue == null ? Properties.Settings.Default.Connection_BaudRate : lue_Connection_BaudRate.EditValue);
+            object selectedConnectionBaudRate = (lue_Connection_BaudRate.EditValue == null ? Properties.Settings.Default.Connection_BaudRate : lue_Connection_BaudRate.EditValue);
             LoadLookUpEdit(lue_Connection_BaudRate, LookUpEditHelper.SelectBaudRate(), "BaudRate_Text");
             lue_Connection_BaudRate.Properties.NullText = "";
-            lue_Connection_BaudRate.EditValue = srdvalueConnectionBaudRate;
+            lue_Connection_BaudRate.EditValue = selectedConnectionBaudRate;
 
-            object srdvalueConnectionStopBit = (lue_Connection_StopBit.EditValue == null ? Properties.Settings.Default.Connection_StopBit : lue_Connection_StopBit.EditValue);
+            object selectedConnectionStopBit = (lue_Connection_StopBit.EditValue == null ? Properties.Settings.Default.Connection_StopBit : lue_Connection_StopBit.EditValue);
             LoadLookUpEdit(lue_Connection_StopBit, LookUpEditHelper.SelectStopBit(), "StopBit_Text");
             lue_Connection_StopBit.Properties.NullText = "";
-            lue_Connection_StopBit.EditValue = srdvalueConnectionStopBit;
+            lue_Connection_StopBit.EditValue = selectedConnectionStopBit;
 
-            object srdvalueConnectionParity = (lue_Connection_Parity.EditValue == null ? Properties.Settings.Default.Connection_Parity : lue_Connection_Parity.EditValue);
-            LoadLookUpEdit(lue_Connection_Parity, LookUpEditHelper.SelectParty(), "Parity_Text");
+            object selectedConnectionParity = (lue_Connection_Parity.EditValue == null ? Properties.Settings.Default.Connection_Parity : lue_Connection_Parity.EditValue);
+            LoadLookUpEdit(lue_Connection_Parity, LookUpEditHelper.SelectParity(), "Parity_Text");
             lue_Connection_Parity.Properties.NullText = "";
-            lue_Connection_Parity.EditValue = srdvalueConnectionParity;
+            lue_Connection_Parity.EditValue = selectedConnectionParity;
         }
 
         /// <summary>
@@ -279,9 +279,9 @@ namespace GARRETRA
 
         private void ribbonButtonAbout_About_ItemClick(object sender, ItemClickEventArgs e)
         {
-            using (FrmAbout frm1 = new FrmAbout())
+            using (FrmAbout frmAbout = new FrmAbout())
             {
-                frm1.ShowDialog();
+                frmAbout.ShowDialog();
             }
         }
 

@@ -291,7 +291,7 @@ namespace GARRETRA
         /// <summary>
         /// Values follow System.IO.Ports.Parity, where None is 0 and Even is 2.
         /// </summary>
-        public static System.Collections.Generic.List<LookUpEditItemInfo> SelectParty()
+        public static System.Collections.Generic.List<LookUpEditItemInfo> SelectParity()
         {
             var itemInfoList = new System.Collections.Generic.List<LookUpEditItemInfo>
             {
@@ -509,7 +509,7 @@ namespace GARRETRA
         {
             if (fileLines != null)
             {
-                int localData = 0;
+                int timeout = 0;
 
                 foreach (var line in fileLines)
                 {
@@ -526,16 +526,16 @@ namespace GARRETRA
                     {
                         // A value that is not a whole number is ignored and the earlier value
                         // stays. When a key repeats, the last valid line wins.
-                        if (int.TryParse(line.Split('=')[1].Trim(), out localData))
+                        if (int.TryParse(line.Split('=')[1].Trim(), out timeout))
                         {
-                            SetSerialReadTimeout(localData);
+                            SetSerialReadTimeout(timeout);
                         }
                     }
                     else if (line.StartsWith("TCPReadTimeout"))
                     {
-                        if (int.TryParse(line.Split('=')[1].Trim(), out localData))
+                        if (int.TryParse(line.Split('=')[1].Trim(), out timeout))
                         {
-                            SetTCPReadTimeout(localData);
+                            SetTCPReadTimeout(timeout);
                         }
                     }
                 }
