@@ -97,7 +97,7 @@ namespace GARRETRA.Communication
         /// <summary>
         /// Defines communication layer communication layer(1 = Serial Port , 2=TCP/IP)
         /// </summary>
-        public int AccessLayer = 1;
+        public int AccessLayer = GARRETRAAccessLayerTypes.SerialPort;
 
         /// <summary>
         /// Defines communication layer communication protocol(1 = ModBusRTU , 2=ModBusTcp)
@@ -287,7 +287,7 @@ namespace GARRETRA.Communication
         /// <returns></returns>
         public bool Connect()
         {
-            if (AccessLayer == 1)
+            if (AccessLayer == GARRETRAAccessLayerTypes.SerialPort)
             {
                 return ConnectSerial(_readTimeout);
             }
@@ -301,7 +301,7 @@ namespace GARRETRA.Communication
         /// <returns></returns>
         public bool Disconnect()
         {
-            if (AccessLayer == 1)
+            if (AccessLayer == GARRETRAAccessLayerTypes.SerialPort)
             {
                 return DisconnectSerial();
             }
@@ -467,7 +467,7 @@ namespace GARRETRA.Communication
         {
             // Picks the transport by AccessLayer alone. The frame is whatever the caller built, so
             // the RTU/TCP protocol choice is separate from the transport choice.
-            if (AccessLayer == 1)
+            if (AccessLayer == GARRETRAAccessLayerTypes.SerialPort)
             {
                 return SendRequestSerial(requestPackage, numberOfRegisters, 0);
             }
@@ -733,7 +733,7 @@ namespace GARRETRA.Communication
         /// <returns></returns>
         public bool IsConnected()
         {
-            if (AccessLayer == 1)
+            if (AccessLayer == GARRETRAAccessLayerTypes.SerialPort)
             {
                 // Throws on a null field if Connect has not been called or the serial port was
                 // disconnected.

@@ -28,7 +28,7 @@ namespace GARRETRA
             {
                 ReadTime.Start();
             }
-            tabControlMain.SelectedTabPageIndex = 3;
+            tabControlMain.SelectedTabPageIndex = (int)EnumGARRETRATabPages.Instant;
             ribbonCheckButtonConfiguration_DeviceConfiguration.Checked = false;
             ribbonCheckButtonInformation_DeviceInformation.Checked = false;
             ribbonCheckButtonExtra_Analysis.Checked = false;
@@ -41,7 +41,7 @@ namespace GARRETRA
         /// </summary>
         private void ribbonCheckButtonInstant_InstantValue_CheckedChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (tabControlMain.SelectedTabPageIndex == 3)
+            if (tabControlMain.SelectedTabPageIndex == (int)EnumGARRETRATabPages.Instant)
             {
                 DevExpress.XtraBars.BarCheckItem item = e.Item as DevExpress.XtraBars.BarCheckItem;
                 item.Checked = true;
@@ -54,7 +54,7 @@ namespace GARRETRA
         }
         private void ribbonCheckButtonConfiguration_DeviceConfiguration_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            tabControlMain.SelectedTabPageIndex = 5;
+            tabControlMain.SelectedTabPageIndex = (int)EnumGARRETRATabPages.Configuration;
             ribbonCheckButtonInformation_DeviceInformation.Checked = false;
             ribbonCheckButtonInstant_InstantValue.Checked = false;
             ribbonCheckButtonExtra_Analysis.Checked = false;
@@ -72,7 +72,7 @@ namespace GARRETRA
 
         private void ribbonCheckButtonConfiguration_DeviceConfiguration_CheckedChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (tabControlMain.SelectedTabPageIndex == 5)
+            if (tabControlMain.SelectedTabPageIndex == (int)EnumGARRETRATabPages.Configuration)
             {
                 DevExpress.XtraBars.BarCheckItem item = e.Item as DevExpress.XtraBars.BarCheckItem;
                 item.Checked = true;
@@ -376,7 +376,7 @@ namespace GARRETRA
 
                     if (openMainTab)
                     {
-                        tabControlMain.SelectedTabPageIndex = 2;
+                        tabControlMain.SelectedTabPageIndex = (int)EnumGARRETRATabPages.Info;
                         // Switching the tab and clicking the information button puts the ribbon
                         // check state in line with the visible page.
                         ribbonCheckButtonInformation_DeviceInformation.PerformClick();
@@ -513,7 +513,7 @@ namespace GARRETRA
         {
             try
             {
-                if (tabControlMain.SelectedTabPageIndex == 3)
+                if (tabControlMain.SelectedTabPageIndex == (int)EnumGARRETRATabPages.Instant)
                 {
                     InstantRead();
 
@@ -525,7 +525,7 @@ namespace GARRETRA
 
                     System.Threading.Thread.Sleep(100);
                 }
-                else if (tabControlMain.SelectedTabPageIndex == 4)
+                else if (tabControlMain.SelectedTabPageIndex == (int)EnumGARRETRATabPages.Analysis)
                 {
                     AnalysisRead();
                 }

@@ -228,12 +228,12 @@ namespace GARRETRA
         /// </summary>
         private void btn_Connection_ConnectWithSerial_Click(object sender, EventArgs e)
         {
-            tabControlConnection.SelectedTabPageIndex = 1;
+            tabControlConnection.SelectedTabPageIndex = (int)EnumConnectionTabPages.Serial;
         }
 
         private void btn_Connection_ConnectWithEthernet_Click(object sender, EventArgs e)
         {
-            tabControlConnection.SelectedTabPageIndex = 2;
+            tabControlConnection.SelectedTabPageIndex = (int)EnumConnectionTabPages.TcpIp;
         }
 
         /// <summary>
@@ -241,12 +241,12 @@ namespace GARRETRA
         /// </summary>
         private void btn_Connection_SerialGoBack_Click(object sender, EventArgs e)
         {
-            tabControlConnection.SelectedTabPageIndex = 0;
+            tabControlConnection.SelectedTabPageIndex = (int)EnumConnectionTabPages.ConnectionType;
         }
 
         private void btn_Connection_EthernetGoBack_Click(object sender, EventArgs e)
         {
-            tabControlConnection.SelectedTabPageIndex = 0;
+            tabControlConnection.SelectedTabPageIndex = (int)EnumConnectionTabPages.ConnectionType;
         }
 
         private void btn_Connection_RefreshComPorts_Click(object sender, EventArgs e)
@@ -305,7 +305,7 @@ namespace GARRETRA
 
             // Tab index 4 is the analysis page. The four page buttons are kept mutually exclusive,
             // so exactly one is checked after this handler.
-            tabControlMain.SelectedTabPageIndex = 4;
+            tabControlMain.SelectedTabPageIndex = (int)EnumGARRETRATabPages.Analysis;
             ribbonCheckButtonConfiguration_DeviceConfiguration.Checked = false;
             ribbonCheckButtonInstant_InstantValue.Checked = false;
             ribbonCheckButtonInformation_DeviceInformation.Checked = false;
@@ -331,7 +331,7 @@ namespace GARRETRA
         /// </summary>
         private void ribbonCheckButtonExtra_Analysis_CheckedChanged(object sender, ItemClickEventArgs e)
         {
-            if (tabControlMain.SelectedTabPageIndex == 4)
+            if (tabControlMain.SelectedTabPageIndex == (int)EnumGARRETRATabPages.Analysis)
             {
                 // The cast assumes the event item is a BarCheckItem.
                 BarCheckItem item = e.Item as BarCheckItem;
@@ -358,7 +358,7 @@ namespace GARRETRA
             }
 
             // The other page buttons are cleared, so only the information button stays checked.
-            tabControlMain.SelectedTabPageIndex = 2;
+            tabControlMain.SelectedTabPageIndex = (int)EnumGARRETRATabPages.Info;
             ribbonCheckButtonConfiguration_DeviceConfiguration.Checked = false;
             ribbonCheckButtonInstant_InstantValue.Checked = false;
             ribbonCheckButtonExtra_Analysis.Checked = false;
@@ -371,7 +371,7 @@ namespace GARRETRA
         /// </summary>
         private void ribbonCheckButtonInformation_DeviceInformation_CheckedChanged(object sender, ItemClickEventArgs e)
         {
-            if (tabControlMain.SelectedTabPageIndex == 2)
+            if (tabControlMain.SelectedTabPageIndex == (int)EnumGARRETRATabPages.Info)
             {
                 BarCheckItem item = e.Item as BarCheckItem;
                 item.Checked = true;

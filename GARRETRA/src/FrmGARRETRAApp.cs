@@ -310,10 +310,10 @@ namespace GARRETRA
             System.Drawing.Bitmap image = (System.Drawing.Bitmap)System.Drawing.Image.FromFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Assets/Image/icon.png"));
             rcMainRibbon.ApplicationIcon = image;
 
-            // Opens the main page at index 1 and the connection page at index 0. These indexes
-            // depend on the order of the pages in the designer.
-            tabControlMain.SelectedTabPageIndex = 1;
-            tabControlConnection.SelectedTabPageIndex = 0;
+            // Opens the connection page on its connection type choice. The page numbers depend
+            // on the order of the pages in the designer.
+            tabControlMain.SelectedTabPageIndex = (int)EnumGARRETRATabPages.ConnectionType;
+            tabControlConnection.SelectedTabPageIndex = (int)EnumConnectionTabPages.ConnectionType;
 
             // This is the disconnected starting state. Only the operation group is usable, and
             // every feature that needs a device stays disabled until a connection is made.
