@@ -25,8 +25,7 @@ namespace GARRETRA
             // throwing on load.
             if (File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Assets/Image/Splash/firm_logo.png")))
             {
-                Bitmap appLogo = (Bitmap)Bitmap.FromFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Assets/Image/Splash/firm_logo.png"));
-                pbFirmLogo.Image = appLogo;
+                pbFirmLogo.Image = Image.FromFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Assets/Image/Splash/firm_logo.png"));
             }
             // Designer texts are only defaults; these calls replace them with the active language
             // each time the form loads.

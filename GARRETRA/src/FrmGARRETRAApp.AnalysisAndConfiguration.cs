@@ -14,8 +14,6 @@ namespace GARRETRA
     /// </summary>
     public partial class FrmGARRETRAApp : RibbonForm
     {
-        #region Port
-
         private void AnalysisRead()
         {
             try
@@ -278,13 +276,13 @@ namespace GARRETRA
                     throw new Exception("MSG_ERR_WriteRequestResponseDataException");
                 }
 
-                ByteLength = (int)(2 * 2);
+                ByteLength = 2 * 2;
 
                 CommandBytes = new byte[ByteLength];
 
                 // After the configuration block, the value 2000 is written as a two-register
                 // command to register 6000. This uses the same command register as SendCommand.
-                SetUIntValueToByteArray(ref CommandBytes, 0, Convert.ToUInt32(2000));
+                SetUIntValueToByteArray(ref CommandBytes, 0, 2000);
                 ResponseBytes = _garretraConnection.SendModbusWriteRequest(6000, CommandBytes, Convert.ToByte(Properties.Settings.Default.Connection_SlaveId));
 
                 if (ResponseBytes[5] != CommandBytes.Length / 2 && ResponseBytes[11] != CommandBytes.Length / 2)
@@ -487,7 +485,7 @@ namespace GARRETRA
                 if (_connectionType == EnumConnectionTypes.TcpIpClientMode) { _garretraConnection.Connect(); }
 
                 byte[] CommandBytes;
-                int ByteLength = (int)(2 * 2);
+                int ByteLength = 2 * 2;
                 byte[] ResponseBytes;
 
                 CommandBytes = new byte[ByteLength];
@@ -562,8 +560,6 @@ namespace GARRETRA
             float outValue = value * 9.86923f / 1000000f;
             return (decimal)outValue;
         }
-
-        #endregion
 
         private void lue_DeviceConfiguration_MeasurementType_EditValueChanged(object sender, EventArgs e)
         {

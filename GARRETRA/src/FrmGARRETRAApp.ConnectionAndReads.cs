@@ -11,8 +11,6 @@ namespace GARRETRA
 {
     public partial class FrmGARRETRAApp : DevExpress.XtraBars.Ribbon.RibbonForm
     {
-        #region events
-
         /// <summary>
         /// In TCP mode the link is reopened before polling restarts, because the configuration page
         /// closes it.
@@ -571,8 +569,8 @@ namespace GARRETRA
                 lue_DeviceConfiguration_MeasurementType.EditValue = (int)GetUIntValueFromByteArray(configStructure, 20);
                 txt_DeviceConfiguration_UpperLimit.Value = (decimal)GetFloatValueFromByteArray(configStructure, 24);
                 txt_DeviceConfiguration_LowerLimit.Value = (decimal)GetFloatValueFromByteArray(configStructure, 28);
-                txt_DeviceConfiguration_CommissioningDelay.Value = (decimal)(int)GetUIntValueFromByteArray(configStructure, 32);
-                txt_DeviceConfiguration_DecommissioningDelay.Value = (decimal)(int)GetUIntValueFromByteArray(configStructure, 36);
+                txt_DeviceConfiguration_CommissioningDelay.Value = (int)GetUIntValueFromByteArray(configStructure, 32);
+                txt_DeviceConfiguration_DecommissioningDelay.Value = (int)GetUIntValueFromByteArray(configStructure, 36);
                 if (_connectionType == EnumConnectionTypes.TcpIpClientMode)
                 {
                     _garretraConnection.Disconnect();
@@ -715,7 +713,7 @@ namespace GARRETRA
                 }
 
                 Byte[] outputValues = _garretraConnection.SendModbusReadRequest(2000, 6, Convert.ToByte(GARRETRA.Properties.Settings.Default.Connection_SlaveId), 0);
-                tgs_InstantValue_Output.Checked = (GetUIntValueFromByteArray(outputValues, 0) == 1) ? true : false;
+                tgs_InstantValue_Output.Checked = GetUIntValueFromByteArray(outputValues, 0) == 1;
 
                 txt_InstantValue_SwitchingCount.Value = (int)GetUIntValueFromByteArray(outputValues, 4);
                 txt_InstantValue_SwitchingTime.Value = (int)GetUIntValueFromByteArray(outputValues, 8);
@@ -730,7 +728,5 @@ namespace GARRETRA
             }
 
         }
-
-        #endregion
     }
 }
